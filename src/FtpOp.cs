@@ -2,7 +2,7 @@ using DevExpress.XtraEditors;
 using System;
 using System.Data;
 using System.IO.Ports;
-using System.Net.FtpClient;
+using FluentFTP;
 using System.Windows.Forms;
 
 
