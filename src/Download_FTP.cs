@@ -16,7 +16,6 @@ namespace Particolari_FTP
     {
         private String nomeFile;
 
-        private string zipPath = @"C:\BUS\Images\Images00.zip";
         private String extractPath = @"C:\BUS\Images\";
 
         private String pathDestinazione = @"C:\BUS\Images";
@@ -185,9 +184,7 @@ namespace Particolari_FTP
             {
                 lbl_Download.Text = "Estrazione file in corso...";
                 this.Refresh();
-                // Extraction always opens the same fixed archive path, whatever name was just
-                // downloaded.
-                using (ZipArchive archive = ZipFile.OpenRead(zipPath))
+                using (ZipArchive archive = ZipFile.OpenRead(pathDestinazione + @"\" + nomeFile))
                 {
                     foreach (ZipArchiveEntry entry in archive.Entries)
                     {
@@ -199,7 +196,6 @@ namespace Particolari_FTP
                         }                           
                     }
                 }
-                gridControl1.DataSource = null;
                 lbl_Download.Text = "Estrazione completata!";
                 gridView1.SetRowCellValue(i, stato_file, "DOWNLOAD COMPLETATO!");
             }
