@@ -7,10 +7,6 @@ namespace Particolari_FTP.Tests
     [Collection("FTP")]
     public class ImpostazioniTests
     {
-        public ImpostazioniTests(ServerFtp server)
-        {
-        }
-
         static Control Pannello(Form1 form)
         {
             Schermo.Clicca(form, "Impostazioni FTP");

@@ -86,7 +86,6 @@ namespace DevExpress.XtraBars.Ribbon
 
         void ISupportInitialize.EndInit()
         {
-            Controls.Clear();
             foreach (RibbonPage page in Pages)
             {
                 foreach (RibbonPageGroup group in page.Groups)
