@@ -175,6 +175,7 @@ namespace Particolari_FTP
         // Quando viene completato il download
         void client_DownloadFileCompleted(object sender, AsyncCompletedEventArgs e)
         {
+            ((WebClient)sender).Dispose();
             if (e.Error != null)
             {
                 gridView1.SetRowCellValue(i, stato_file, "ERRORE TIMEOUT!");

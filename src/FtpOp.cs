@@ -120,6 +120,9 @@ namespace Particolari_FTP
         }
         public DataTable OttieniListaFile(string pathFtp)
         {
+            // Each listing starts from an empty table, so a second call adds neither columns nor
+            // rows twice.
+            dt = new DataTable();
             dt.Columns.Add("nome_file");
             dt.Columns.Add("progresso_file");
             dt.Columns.Add("avanzamento_file");

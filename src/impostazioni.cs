@@ -40,6 +40,7 @@ namespace Particolari_FTP
             Cursor.Current = Cursors.WaitCursor;
             lbl_Test_FTP.ForeColor = System.Drawing.Color.Black;
             lbl_Test_FTP.Text = "Test FTP in corso... Attendere...";
+            lbl_Test_FTP.Refresh();
             // The test reads the saved settings, not the text boxes, so unsaved edits are not
             // tested.
             lbl_Test_FTP.Text = TestFTP.testFTP();

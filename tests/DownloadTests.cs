@@ -65,6 +65,14 @@ namespace Particolari_FTP.Tests
                 Assert.True(Directory.Exists(@"C:\BUS\Images"));
                 Assert.Equal(2, Righe(form).Length);
             }
+
+            // A second listing on the same FtpOp holds the same rows and no column twice.
+            FtpOp ftp = new FtpOp();
+            ftp.connetti();
+            ftp.impostaDirectory("/web/BUSFOTO/");
+            ftp.OttieniListaFile("/web/BUSFOTO/");
+            Assert.Equal(2, ftp.OttieniListaFile("/web/BUSFOTO/").Rows.Count);
+            ftp.disconnetti();
         }
 
         [Fact]

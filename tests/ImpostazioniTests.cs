@@ -47,6 +47,8 @@ namespace Particolari_FTP.Tests
                     Assert.Equal("ftp.esempio.it", Properties.Settings.Default.Host);
                     Assert.Equal("mario", Properties.Settings.Default.Username);
                     Assert.Equal("parola", Properties.Settings.Default.Password);
+                    // What the settings file holds is not the password in plain text.
+                    Assert.DoesNotContain("parola", (string)Properties.Settings.Default["Password"]);
                 }
                 finally
                 {

@@ -52,10 +52,33 @@ namespace Particolari_FTP.Properties {
         [global::System.Configuration.DefaultSettingValueAttribute("")]
         public string Password {
             get {
-                return ((string)(this["Password"]));
+                return Sblocca((string)(this["Password"]));
             }
             set {
-                this["Password"] = value;
+                this["Password"] = Proteggi(value);
+            }
+        }
+        
+        /// <summary>
+        /// The password is saved protected for the current user, never as plain text.
+        /// </summary>
+        private static string Proteggi(string password) {
+            return string.IsNullOrEmpty(password) ? password : global::System.Convert.ToBase64String(global::System.Security.Cryptography.ProtectedData.Protect(global::System.Text.Encoding.UTF8.GetBytes(password), null, global::System.Security.Cryptography.DataProtectionScope.CurrentUser));
+        }
+        
+        /// <summary>
+        /// A password saved as plain text before it was protected is read as it is, until the next
+        /// save protects it.
+        /// </summary>
+        private static string Sblocca(string salvata) {
+            try {
+                return string.IsNullOrEmpty(salvata) ? salvata : global::System.Text.Encoding.UTF8.GetString(global::System.Security.Cryptography.ProtectedData.Unprotect(global::System.Convert.FromBase64String(salvata), null, global::System.Security.Cryptography.DataProtectionScope.CurrentUser));
+            }
+            catch (global::System.FormatException) {
+                return salvata;
+            }
+            catch (global::System.Security.Cryptography.CryptographicException) {
+                return salvata;
             }
         }
     }
