@@ -82,7 +82,8 @@ namespace Particolari_FTP.Tests
             using (Form1 form = Aggiorna())
             {
                 Schermo.Clicca(form, "Download");
-                Schermo.Attendi(() => Righe(form).All(r => (string)r["stato_file"] == "DOWNLOAD COMPLETATO!"));
+                Schermo.Attendi(() => Righe(form).All(r => ((string)r["stato_file"]).EndsWith("!")));
+                Assert.All(Righe(form), r => Assert.Equal("DOWNLOAD COMPLETATO!", r["stato_file"]));
                 Assert.Equal("Estrazione completata!", Etichetta(form));
                 foreach (DataRow riga in Righe(form))
                 {
