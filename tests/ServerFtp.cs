@@ -90,13 +90,24 @@ namespace Particolari_FTP.Tests
             Process.Start(new ProcessStartInfo(comando, argomenti) { UseShellExecute = false }).WaitForExit();
         }
 
-        /// <summary>Puts on the server an archive laid out as the program expects: Bus/Images/ and its images.</summary>
+        /// <summary>
+        /// Puts on the server an archive laid out as the program expects: Bus/Images/ and its images,
+        /// with 8 MB of random bytes that no compression shrinks. A tiny archive can end its transfer
+        /// before Mono's FtpWebRequest has built its response, which then tells WebClient a length of
+        /// 0, and the file comes down empty.
+        /// </summary>
         public void Archivio(string nome, params string[] immagini)
         {
             using (ZipArchive zip = ZipFile.Open(Path.Combine(Remota, nome), ZipArchiveMode.Create))
             {
                 zip.CreateEntry("Bus/");
                 zip.CreateEntry("Bus/Images/");
+                byte[] casuali = new byte[8 << 20];
+                new Random().NextBytes(casuali);
+                using (Stream flusso = zip.CreateEntry("Bus/Images/casuali.bin").Open())
+                {
+                    flusso.Write(casuali, 0, casuali.Length);
+                }
                 foreach (string immagine in immagini)
                 {
                     using (StreamWriter w = new StreamWriter(zip.CreateEntry("Bus/Images/" + immagine).Open()))
