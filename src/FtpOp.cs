@@ -1,7 +1,6 @@
 using DevExpress.XtraEditors;
 using System;
 using System.Data;
-using System.IO.Ports;
 using FluentFTP;
 using System.Windows.Forms;
 
@@ -15,7 +14,7 @@ namespace Particolari_FTP
     class FtpOp
     {
         FtpClient conn = new FtpClient();
-        DataTable dt = new DataTable();
+        DataTable dt;
 
         /// <summary>
         /// Reports the result as text instead of throwing. Callers tell success from failure by the
@@ -40,19 +39,19 @@ namespace Particolari_FTP
                 int errno = ex.HResult;
                 if (errno == -2147467259)//connessione
                 {
-                    string ConStatus = "ERRORE!" + "\nCodice Errore: 11001" + "\nMessaggio: " + ex.Message.ToString() + "\nVerificare il campo \"HOST FTP\" o la propria connessione internet!";
+                    string ConStatus = "ERRORE!" + "\nCodice Errore: 11001" + "\nMessaggio: " + ex.Message + "\nVerificare il campo \"HOST FTP\" o la propria connessione internet!";
                     return ConStatus;
                 }
                 else if (errno == -2146233088)/*login*/
                 {
-                    string ConStatus = "ERRORE!" + "\nCodice Errore: 530" + "\nMessaggio: " + ex.Message.ToString();
+                    string ConStatus = "ERRORE!" + "\nCodice Errore: 530" + "\nMessaggio: " + ex.Message;
                     conn.Disconnect();
                     return ConStatus;
                 }
                 else if (errno == -2146233083)/*cartella non trovata*/
                 {
                     conn.Disconnect();
-                    string ConStatus = "ERRORE!" + "\n" + ex.Message.ToString();
+                    string ConStatus = "ERRORE!" + "\n" + ex.Message;
                     return ConStatus;
                 }
                 else
@@ -83,17 +82,17 @@ namespace Particolari_FTP
                 int errno = ex.HResult;
                 if (errno == -2147467259)//connessione
                 {
-                    XtraMessageBox.Show("ERRORE!" + "\nCodice Errore: 11001" + "\nMessaggio: " + ex.Message.ToString() + "\nVerificare il campo \"HOST FTP\" o la propria connessione internet!", "ERRORE!", MessageBoxButtons.OK);
+                    XtraMessageBox.Show("ERRORE!" + "\nCodice Errore: 11001" + "\nMessaggio: " + ex.Message + "\nVerificare il campo \"HOST FTP\" o la propria connessione internet!", "ERRORE!", MessageBoxButtons.OK);
                 }
                 else if (errno == -2146233088)/*login*/
                 {
                     disconnetti();
-                    XtraMessageBox.Show("ERRORE!" + "\nCodice Errore: 530" + "\nMessaggio: " + ex.Message.ToString(), "ERRORE!", MessageBoxButtons.OK);
+                    XtraMessageBox.Show("ERRORE!" + "\nCodice Errore: 530" + "\nMessaggio: " + ex.Message, "ERRORE!", MessageBoxButtons.OK);
                 }
                 else if (errno == -2146233083)/*cartella non trovata*/
                 {
                     disconnetti();
-                    XtraMessageBox.Show("ERRORE!" + "\n" + ex.Message.ToString(), "ERRORE!", MessageBoxButtons.OK);
+                    XtraMessageBox.Show("ERRORE!" + "\n" + ex.Message, "ERRORE!", MessageBoxButtons.OK);
                 }
                 else
                 {
