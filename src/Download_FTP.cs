@@ -43,12 +43,11 @@ namespace Particolari_FTP
                 Cursor.Current = Cursors.WaitCursor;
                 lbl_Download.ForeColor = Color.Black;
                 lbl_Download.Text = "Aggionamento in corso...";
-                System.Data.DataTable dt = new System.Data.DataTable();
                 ftp.connetti();
 
                 ftp.impostaDirectory(pathFtp);
 
-                dt = ftp.OttieniListaFile(pathFtp);
+                System.Data.DataTable dt = ftp.OttieniListaFile(pathFtp);
                 ftp.disconnetti();
 
                 // CONTROLLO SULLE CARTELLE
@@ -225,7 +224,7 @@ namespace Particolari_FTP
             gridView1.SetRowCellValue(i, avanzamento_file,
                 string.Format("{0} MB / {1} MB",
                     (e.BytesReceived/1024d/1024d).ToString("0.00"),
-                    (Convert.ToInt32(gridView1.GetRowCellValue(i, "dimensione_file"))/1024d/1024d).ToString("0.00")));
+                    (Convert.ToInt32(gridView1.GetRowCellValue(i, dimensione_file))/1024d/1024d).ToString("0.00")));
             gridView1.SetRowCellValue(i, stato_file, "IN DOWNLOAD...");
         }
 
