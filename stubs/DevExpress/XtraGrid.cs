@@ -105,8 +105,8 @@ namespace DevExpress.XtraGrid.Views.Base
 namespace DevExpress.XtraGrid.Views.Grid
 {
     /// <summary>
-    /// Reads and writes the rows of its GridControl's DataSource by index and field name; a row that
-    /// is not there reads as null.
+    /// Reads and writes the rows of its GridControl's DataSource by index and field name; a written
+    /// row is drawn again at once, and a row that is not there reads as null.
     /// </summary>
     public class GridView : BaseView
     {
@@ -151,6 +151,7 @@ namespace DevExpress.XtraGrid.Views.Grid
             if (rowHandle >= 0 && rowHandle < rows.Count)
             {
                 ListBindingHelper.GetListItemProperties(rows).Find(column.FieldName, false)?.SetValue(rows[rowHandle], value);
+                GridControl.Table.InvalidateRow(rowHandle);
             }
         }
 
